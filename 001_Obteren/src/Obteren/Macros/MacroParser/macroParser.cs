@@ -1,0 +1,1459 @@
+namespace Obteren.Macros.MacroParser
+{
+	using Antlr4.Runtime;
+	using Antlr4.Runtime.Atn;
+	using Antlr4.Runtime.Misc;
+	using Antlr4.Runtime.Tree;
+	using DFA = Antlr4.Runtime.Dfa.DFA;
+
+	[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.5.1")]
+	[System.CLSCompliant(false)]
+	public class macroParser : Parser {
+		public const int
+			AND=1, OR=2, NOT=3, EQUAL=4, DATA=5, STRING_SINGLE_QUOTE=6, STRING_DOUBLE_QUOTE=7, 
+			WRVARIABLE=8, FUNCTION_IDENTIFIER=9, DECIMAL=10, INT=11, ZERO=12, DOLLAR=13, 
+			DOT=14, SEMI=15, COMMA=16, EQ=17, PLUS=18, MINUS=19, AMP=20, LPAREN=21, 
+			RPAREN=22, RBRACE=23, LBRACE=24, RBRACKET=25, LBRACKET=26, GT=27, LT=28, 
+			TILDE=29, STAR=30, SLASH=31, COLON=32, PERCENT=33, AT_SIGN=34, BANG=35, 
+			QUESTION=36, UNDERSCORE=37, BAR=38, FALSE=39, TRUE=40, IF=41, WHITESPACE=42, 
+			BACKTICK=43, SINGLE_QUOTE=44;
+		public const int
+			RULE_root = 0, RULE_root_expr = 1, RULE_macroExpression = 2, RULE_function = 3, 
+			RULE_data_sp_function = 4, RULE_inner_select = 5, RULE_argument = 6, 
+			RULE_binary_logical_op = 7, RULE_relationalOperator = 8, RULE_baseNumericalExpression = 9, 
+			RULE_numericalExpression = 10, RULE_arithmeticOperator = 11, RULE_and = 12, 
+			RULE_or = 13, RULE_unary_logical_op = 14, RULE_not = 15, RULE_equals = 16, 
+			RULE_wrvariable = 17, RULE_boolean_literal = 18, RULE_number = 19, RULE_signedNumber = 20, 
+			RULE_realNumber = 21, RULE_string = 22;
+		public static readonly string[] ruleNames = {
+			"root", "root_expr", "macroExpression", "function", "data_sp_function", 
+			"inner_select", "argument", "binary_logical_op", "relationalOperator", 
+			"baseNumericalExpression", "numericalExpression", "arithmeticOperator", 
+			"and", "or", "unary_logical_op", "not", "equals", "wrvariable", "boolean_literal", 
+			"number", "signedNumber", "realNumber", "string"
+		};
+
+		private static readonly string[] _LiteralNames = {
+			null, null, null, null, null, null, null, null, null, null, null, null, 
+			"'0'", "'$'", "'.'", null, null, null, null, null, null, "'('", "')'", 
+			"'}'", "'{'", "']'", "'['", "'>'", "'<'", "'~'", null, "'/'", "':'", "'%'", 
+			"'@'", "'!'", "'?'", "'_'", "'|'"
+		};
+		private static readonly string[] _SymbolicNames = {
+			null, "AND", "OR", "NOT", "EQUAL", "DATA", "STRING_SINGLE_QUOTE", "STRING_DOUBLE_QUOTE", 
+			"WRVARIABLE", "FUNCTION_IDENTIFIER", "DECIMAL", "INT", "ZERO", "DOLLAR", 
+			"DOT", "SEMI", "COMMA", "EQ", "PLUS", "MINUS", "AMP", "LPAREN", "RPAREN", 
+			"RBRACE", "LBRACE", "RBRACKET", "LBRACKET", "GT", "LT", "TILDE", "STAR", 
+			"SLASH", "COLON", "PERCENT", "AT_SIGN", "BANG", "QUESTION", "UNDERSCORE", 
+			"BAR", "FALSE", "TRUE", "IF", "WHITESPACE", "BACKTICK", "SINGLE_QUOTE"
+		};
+		public static readonly IVocabulary DefaultVocabulary = new Vocabulary(_LiteralNames, _SymbolicNames);
+
+		[NotNull]
+		public override IVocabulary Vocabulary
+		{
+			get
+			{
+				return DefaultVocabulary;
+			}
+		}
+
+		public override string GrammarFileName { get { return "macroParser.g4"; } }
+
+		public override string[] RuleNames { get { return ruleNames; } }
+
+		public override string SerializedAtn { get { return _serializedATN; } }
+
+		public macroParser(ITokenStream input)
+			: base(input)
+		{
+			Interpreter = new ParserATNSimulator(this, _ATN);
+		}
+
+		public class RootContext : ParserRuleContext {
+			public Root_exprContext root_expr() {
+				return GetRuleContext<Root_exprContext>(0);
+			}
+			public RootContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_root; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitRoot(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public RootContext root() {
+			RootContext _localctx = new RootContext(Context, State);
+			EnterRule(_localctx, 0, RULE_root);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 46; root_expr();
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class Root_exprContext : ParserRuleContext {
+			public MacroExpressionContext macroExpression() {
+				return GetRuleContext<MacroExpressionContext>(0);
+			}
+			public ITerminalNode EQ() { return GetToken(macroParser.EQ, 0); }
+			public ITerminalNode BACKTICK() { return GetToken(macroParser.BACKTICK, 0); }
+			public ITerminalNode SINGLE_QUOTE() { return GetToken(macroParser.SINGLE_QUOTE, 0); }
+			public Root_exprContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_root_expr; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitRoot_expr(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public Root_exprContext root_expr() {
+			Root_exprContext _localctx = new Root_exprContext(Context, State);
+			EnterRule(_localctx, 2, RULE_root_expr);
+			int _la;
+			try {
+				State = 60;
+				switch ( Interpreter.AdaptivePredict(TokenStream,3,Context) ) {
+				case 1:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 49;
+					_la = TokenStream.La(1);
+					if (_la==EQ) {
+						{
+						State = 48; Match(EQ);
+						}
+					}
+
+					State = 51; macroExpression(0);
+					}
+					break;
+				case 2:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 53;
+					_la = TokenStream.La(1);
+					if (_la==BACKTICK) {
+						{
+						State = 52; Match(BACKTICK);
+						}
+					}
+
+					State = 55; macroExpression(0);
+					}
+					break;
+				case 3:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 57;
+					_la = TokenStream.La(1);
+					if (_la==SINGLE_QUOTE) {
+						{
+						State = 56; Match(SINGLE_QUOTE);
+						}
+					}
+
+					State = 59; macroExpression(0);
+					}
+					break;
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class MacroExpressionContext : ParserRuleContext {
+			public FunctionContext function() {
+				return GetRuleContext<FunctionContext>(0);
+			}
+			public Unary_logical_opContext unary_logical_op() {
+				return GetRuleContext<Unary_logical_opContext>(0);
+			}
+			public WrvariableContext wrvariable() {
+				return GetRuleContext<WrvariableContext>(0);
+			}
+			public Boolean_literalContext boolean_literal() {
+				return GetRuleContext<Boolean_literalContext>(0);
+			}
+			public NumericalExpressionContext numericalExpression() {
+				return GetRuleContext<NumericalExpressionContext>(0);
+			}
+			public MacroExpressionContext[] macroExpression() {
+				return GetRuleContexts<MacroExpressionContext>();
+			}
+			public MacroExpressionContext macroExpression(int i) {
+				return GetRuleContext<MacroExpressionContext>(i);
+			}
+			public Binary_logical_opContext binary_logical_op() {
+				return GetRuleContext<Binary_logical_opContext>(0);
+			}
+			public MacroExpressionContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_macroExpression; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitMacroExpression(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+
+		[RuleVersion(0)]
+		public MacroExpressionContext macroExpression() {
+			return macroExpression(0);
+		}
+
+		private MacroExpressionContext macroExpression(int _p) {
+			ParserRuleContext _parentctx = Context;
+			int _parentState = State;
+			MacroExpressionContext _localctx = new MacroExpressionContext(Context, _parentState);
+			int _startState = 4;
+			EnterRecursionRule(_localctx, 4, RULE_macroExpression, _p);
+			try {
+				int _alt;
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 73;
+				switch ( Interpreter.AdaptivePredict(TokenStream,4,Context) ) {
+				case 1:
+					{
+					State = 63; function();
+					}
+					break;
+				case 2:
+					{
+					State = 64; unary_logical_op();
+					State = 65; function();
+					}
+					break;
+				case 3:
+					{
+					State = 67; wrvariable();
+					}
+					break;
+				case 4:
+					{
+					State = 68; unary_logical_op();
+					State = 69; wrvariable();
+					}
+					break;
+				case 5:
+					{
+					State = 71; boolean_literal();
+					}
+					break;
+				case 6:
+					{
+					State = 72; numericalExpression(0);
+					}
+					break;
+				}
+				Context.Stop = TokenStream.Lt(-1);
+				State = 81;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,5,Context);
+				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+					if ( _alt==1 ) {
+						if ( ParseListeners!=null )
+							TriggerExitRuleEvent();
+						_localctx = new MacroExpressionContext(_parentctx, _parentState);
+						PushNewRecursionContext(_localctx, _startState, RULE_macroExpression);
+						State = 75;
+						if (!(Precpred(Context, 1))) throw new FailedPredicateException(this, "Precpred(Context, 1)");
+						State = 76; binary_logical_op();
+						State = 77; macroExpression(2);
+					} 
+					State = 83;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,5,Context);
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				UnrollRecursionContexts(_parentctx);
+			}
+			return _localctx;
+		}
+
+		public class FunctionContext : ParserRuleContext {
+			public Data_sp_functionContext data_sp_function() {
+				return GetRuleContext<Data_sp_functionContext>(0);
+			}
+			public ITerminalNode FUNCTION_IDENTIFIER() { return GetToken(macroParser.FUNCTION_IDENTIFIER, 0); }
+			public ITerminalNode LPAREN() { return GetToken(macroParser.LPAREN, 0); }
+			public ITerminalNode RPAREN() { return GetToken(macroParser.RPAREN, 0); }
+			public ArgumentContext[] argument() {
+				return GetRuleContexts<ArgumentContext>();
+			}
+			public ArgumentContext argument(int i) {
+				return GetRuleContext<ArgumentContext>(i);
+			}
+			public ITerminalNode[] COMMA() { return GetTokens(macroParser.COMMA); }
+			public ITerminalNode COMMA(int i) {
+				return GetToken(macroParser.COMMA, i);
+			}
+			public FunctionContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_function; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitFunction(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public FunctionContext function() {
+			FunctionContext _localctx = new FunctionContext(Context, State);
+			EnterRule(_localctx, 6, RULE_function);
+			int _la;
+			try {
+				State = 100;
+				switch ( Interpreter.AdaptivePredict(TokenStream,7,Context) ) {
+				case 1:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 84; data_sp_function();
+					}
+					break;
+				case 2:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 85; Match(FUNCTION_IDENTIFIER);
+					State = 86; Match(LPAREN);
+					State = 87; Match(RPAREN);
+					}
+					break;
+				case 3:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 88; Match(FUNCTION_IDENTIFIER);
+					State = 89; Match(LPAREN);
+					State = 90; argument();
+					State = 95;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.La(1);
+					while (_la==COMMA) {
+						{
+						{
+						State = 91; Match(COMMA);
+						State = 92; argument();
+						}
+						}
+						State = 97;
+						ErrorHandler.Sync(this);
+						_la = TokenStream.La(1);
+					}
+					State = 98; Match(RPAREN);
+					}
+					break;
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class Data_sp_functionContext : ParserRuleContext {
+			public ITerminalNode DATA() { return GetToken(macroParser.DATA, 0); }
+			public ITerminalNode LPAREN() { return GetToken(macroParser.LPAREN, 0); }
+			public Inner_selectContext inner_select() {
+				return GetRuleContext<Inner_selectContext>(0);
+			}
+			public ITerminalNode RPAREN() { return GetToken(macroParser.RPAREN, 0); }
+			public Data_sp_functionContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_data_sp_function; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitData_sp_function(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public Data_sp_functionContext data_sp_function() {
+			Data_sp_functionContext _localctx = new Data_sp_functionContext(Context, State);
+			EnterRule(_localctx, 8, RULE_data_sp_function);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 102; Match(DATA);
+				State = 103; Match(LPAREN);
+				State = 104; inner_select();
+				State = 105; Match(RPAREN);
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class Inner_selectContext : ParserRuleContext {
+			public StringContext @string() {
+				return GetRuleContext<StringContext>(0);
+			}
+			public Inner_selectContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_inner_select; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitInner_select(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public Inner_selectContext inner_select() {
+			Inner_selectContext _localctx = new Inner_selectContext(Context, State);
+			EnterRule(_localctx, 10, RULE_inner_select);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 107; @string();
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class ArgumentContext : ParserRuleContext {
+			public StringContext @string() {
+				return GetRuleContext<StringContext>(0);
+			}
+			public NumberContext number() {
+				return GetRuleContext<NumberContext>(0);
+			}
+			public WrvariableContext wrvariable() {
+				return GetRuleContext<WrvariableContext>(0);
+			}
+			public Boolean_literalContext boolean_literal() {
+				return GetRuleContext<Boolean_literalContext>(0);
+			}
+			public NumericalExpressionContext numericalExpression() {
+				return GetRuleContext<NumericalExpressionContext>(0);
+			}
+			public ArgumentContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_argument; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitArgument(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public ArgumentContext argument() {
+			ArgumentContext _localctx = new ArgumentContext(Context, State);
+			EnterRule(_localctx, 12, RULE_argument);
+			try {
+				State = 114;
+				switch ( Interpreter.AdaptivePredict(TokenStream,8,Context) ) {
+				case 1:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 109; @string();
+					}
+					break;
+				case 2:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 110; number();
+					}
+					break;
+				case 3:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 111; wrvariable();
+					}
+					break;
+				case 4:
+					EnterOuterAlt(_localctx, 4);
+					{
+					State = 112; boolean_literal();
+					}
+					break;
+				case 5:
+					EnterOuterAlt(_localctx, 5);
+					{
+					State = 113; numericalExpression(0);
+					}
+					break;
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class Binary_logical_opContext : ParserRuleContext {
+			public AndContext and() {
+				return GetRuleContext<AndContext>(0);
+			}
+			public OrContext or() {
+				return GetRuleContext<OrContext>(0);
+			}
+			public RelationalOperatorContext relationalOperator() {
+				return GetRuleContext<RelationalOperatorContext>(0);
+			}
+			public Binary_logical_opContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_binary_logical_op; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitBinary_logical_op(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public Binary_logical_opContext binary_logical_op() {
+			Binary_logical_opContext _localctx = new Binary_logical_opContext(Context, State);
+			EnterRule(_localctx, 14, RULE_binary_logical_op);
+			try {
+				State = 119;
+				switch (TokenStream.La(1)) {
+				case AND:
+				case AMP:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 116; and();
+					}
+					break;
+				case OR:
+				case BAR:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 117; or();
+					}
+					break;
+				case EQ:
+				case GT:
+				case LT:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 118; relationalOperator();
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class RelationalOperatorContext : ParserRuleContext {
+			public ITerminalNode GT() { return GetToken(macroParser.GT, 0); }
+			public ITerminalNode[] EQ() { return GetTokens(macroParser.EQ); }
+			public ITerminalNode EQ(int i) {
+				return GetToken(macroParser.EQ, i);
+			}
+			public ITerminalNode LT() { return GetToken(macroParser.LT, 0); }
+			public RelationalOperatorContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_relationalOperator; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitRelationalOperator(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public RelationalOperatorContext relationalOperator() {
+			RelationalOperatorContext _localctx = new RelationalOperatorContext(Context, State);
+			EnterRule(_localctx, 16, RULE_relationalOperator);
+			try {
+				State = 129;
+				switch ( Interpreter.AdaptivePredict(TokenStream,10,Context) ) {
+				case 1:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 121; Match(GT);
+					}
+					break;
+				case 2:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 122; Match(GT);
+					State = 123; Match(EQ);
+					}
+					break;
+				case 3:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 124; Match(LT);
+					}
+					break;
+				case 4:
+					EnterOuterAlt(_localctx, 4);
+					{
+					State = 125; Match(LT);
+					State = 126; Match(EQ);
+					}
+					break;
+				case 5:
+					EnterOuterAlt(_localctx, 5);
+					{
+					State = 127; Match(EQ);
+					State = 128; Match(EQ);
+					}
+					break;
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class BaseNumericalExpressionContext : ParserRuleContext {
+			public FunctionContext function() {
+				return GetRuleContext<FunctionContext>(0);
+			}
+			public WrvariableContext wrvariable() {
+				return GetRuleContext<WrvariableContext>(0);
+			}
+			public NumberContext number() {
+				return GetRuleContext<NumberContext>(0);
+			}
+			public BaseNumericalExpressionContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_baseNumericalExpression; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitBaseNumericalExpression(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public BaseNumericalExpressionContext baseNumericalExpression() {
+			BaseNumericalExpressionContext _localctx = new BaseNumericalExpressionContext(Context, State);
+			EnterRule(_localctx, 18, RULE_baseNumericalExpression);
+			try {
+				State = 134;
+				switch (TokenStream.La(1)) {
+				case DATA:
+				case FUNCTION_IDENTIFIER:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 131; function();
+					}
+					break;
+				case WRVARIABLE:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 132; wrvariable();
+					}
+					break;
+				case DECIMAL:
+				case INT:
+				case ZERO:
+				case PLUS:
+				case MINUS:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 133; number();
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class NumericalExpressionContext : ParserRuleContext {
+			public BaseNumericalExpressionContext baseNumericalExpression() {
+				return GetRuleContext<BaseNumericalExpressionContext>(0);
+			}
+			public ITerminalNode LPAREN() { return GetToken(macroParser.LPAREN, 0); }
+			public NumericalExpressionContext[] numericalExpression() {
+				return GetRuleContexts<NumericalExpressionContext>();
+			}
+			public NumericalExpressionContext numericalExpression(int i) {
+				return GetRuleContext<NumericalExpressionContext>(i);
+			}
+			public ITerminalNode RPAREN() { return GetToken(macroParser.RPAREN, 0); }
+			public ArithmeticOperatorContext arithmeticOperator() {
+				return GetRuleContext<ArithmeticOperatorContext>(0);
+			}
+			public NumericalExpressionContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_numericalExpression; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitNumericalExpression(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+
+		[RuleVersion(0)]
+		public NumericalExpressionContext numericalExpression() {
+			return numericalExpression(0);
+		}
+
+		private NumericalExpressionContext numericalExpression(int _p) {
+			ParserRuleContext _parentctx = Context;
+			int _parentState = State;
+			NumericalExpressionContext _localctx = new NumericalExpressionContext(Context, _parentState);
+			int _startState = 20;
+			EnterRecursionRule(_localctx, 20, RULE_numericalExpression, _p);
+			try {
+				int _alt;
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 142;
+				switch (TokenStream.La(1)) {
+				case DATA:
+				case WRVARIABLE:
+				case FUNCTION_IDENTIFIER:
+				case DECIMAL:
+				case INT:
+				case ZERO:
+				case PLUS:
+				case MINUS:
+					{
+					State = 137; baseNumericalExpression();
+					}
+					break;
+				case LPAREN:
+					{
+					State = 138; Match(LPAREN);
+					State = 139; numericalExpression(0);
+					State = 140; Match(RPAREN);
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				Context.Stop = TokenStream.Lt(-1);
+				State = 150;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,13,Context);
+				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+					if ( _alt==1 ) {
+						if ( ParseListeners!=null )
+							TriggerExitRuleEvent();
+						_localctx = new NumericalExpressionContext(_parentctx, _parentState);
+						PushNewRecursionContext(_localctx, _startState, RULE_numericalExpression);
+						State = 144;
+						if (!(Precpred(Context, 2))) throw new FailedPredicateException(this, "Precpred(Context, 2)");
+						State = 145; arithmeticOperator();
+						State = 146; numericalExpression(3);
+					} 
+					State = 152;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,13,Context);
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				UnrollRecursionContexts(_parentctx);
+			}
+			return _localctx;
+		}
+
+		public class ArithmeticOperatorContext : ParserRuleContext {
+			public ITerminalNode PLUS() { return GetToken(macroParser.PLUS, 0); }
+			public ITerminalNode MINUS() { return GetToken(macroParser.MINUS, 0); }
+			public ITerminalNode STAR() { return GetToken(macroParser.STAR, 0); }
+			public ITerminalNode PERCENT() { return GetToken(macroParser.PERCENT, 0); }
+			public ITerminalNode SLASH() { return GetToken(macroParser.SLASH, 0); }
+			public ArithmeticOperatorContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_arithmeticOperator; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitArithmeticOperator(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public ArithmeticOperatorContext arithmeticOperator() {
+			ArithmeticOperatorContext _localctx = new ArithmeticOperatorContext(Context, State);
+			EnterRule(_localctx, 22, RULE_arithmeticOperator);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 153;
+				_la = TokenStream.La(1);
+				if ( !((((_la) & ~0x3f) == 0 && ((1L << _la) & ((1L << PLUS) | (1L << MINUS) | (1L << STAR) | (1L << SLASH) | (1L << PERCENT))) != 0)) ) {
+				ErrorHandler.RecoverInline(this);
+				} else {
+					Consume();
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class AndContext : ParserRuleContext {
+			public ITerminalNode[] AMP() { return GetTokens(macroParser.AMP); }
+			public ITerminalNode AMP(int i) {
+				return GetToken(macroParser.AMP, i);
+			}
+			public ITerminalNode AND() { return GetToken(macroParser.AND, 0); }
+			public AndContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_and; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitAnd(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public AndContext and() {
+			AndContext _localctx = new AndContext(Context, State);
+			EnterRule(_localctx, 24, RULE_and);
+			try {
+				State = 158;
+				switch (TokenStream.La(1)) {
+				case AMP:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 155; Match(AMP);
+					State = 156; Match(AMP);
+					}
+					break;
+				case AND:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 157; Match(AND);
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class OrContext : ParserRuleContext {
+			public ITerminalNode[] BAR() { return GetTokens(macroParser.BAR); }
+			public ITerminalNode BAR(int i) {
+				return GetToken(macroParser.BAR, i);
+			}
+			public ITerminalNode OR() { return GetToken(macroParser.OR, 0); }
+			public OrContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_or; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitOr(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public OrContext or() {
+			OrContext _localctx = new OrContext(Context, State);
+			EnterRule(_localctx, 26, RULE_or);
+			try {
+				State = 163;
+				switch (TokenStream.La(1)) {
+				case BAR:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 160; Match(BAR);
+					State = 161; Match(BAR);
+					}
+					break;
+				case OR:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 162; Match(OR);
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class Unary_logical_opContext : ParserRuleContext {
+			public NotContext not() {
+				return GetRuleContext<NotContext>(0);
+			}
+			public Unary_logical_opContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_unary_logical_op; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitUnary_logical_op(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public Unary_logical_opContext unary_logical_op() {
+			Unary_logical_opContext _localctx = new Unary_logical_opContext(Context, State);
+			EnterRule(_localctx, 28, RULE_unary_logical_op);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 165; not();
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class NotContext : ParserRuleContext {
+			public ITerminalNode BANG() { return GetToken(macroParser.BANG, 0); }
+			public ITerminalNode NOT() { return GetToken(macroParser.NOT, 0); }
+			public NotContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_not; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitNot(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public NotContext not() {
+			NotContext _localctx = new NotContext(Context, State);
+			EnterRule(_localctx, 30, RULE_not);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 167;
+				_la = TokenStream.La(1);
+				if ( !(_la==NOT || _la==BANG) ) {
+				ErrorHandler.RecoverInline(this);
+				} else {
+					Consume();
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class EqualsContext : ParserRuleContext {
+			public ITerminalNode EQ() { return GetToken(macroParser.EQ, 0); }
+			public ITerminalNode EQUAL() { return GetToken(macroParser.EQUAL, 0); }
+			public EqualsContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_equals; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitEquals(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public EqualsContext equals() {
+			EqualsContext _localctx = new EqualsContext(Context, State);
+			EnterRule(_localctx, 32, RULE_equals);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 169;
+				_la = TokenStream.La(1);
+				if ( !(_la==EQUAL || _la==EQ) ) {
+				ErrorHandler.RecoverInline(this);
+				} else {
+					Consume();
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class WrvariableContext : ParserRuleContext {
+			public ITerminalNode WRVARIABLE() { return GetToken(macroParser.WRVARIABLE, 0); }
+			public WrvariableContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_wrvariable; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitWrvariable(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public WrvariableContext wrvariable() {
+			WrvariableContext _localctx = new WrvariableContext(Context, State);
+			EnterRule(_localctx, 34, RULE_wrvariable);
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 171; Match(WRVARIABLE);
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class Boolean_literalContext : ParserRuleContext {
+			public ITerminalNode FALSE() { return GetToken(macroParser.FALSE, 0); }
+			public ITerminalNode TRUE() { return GetToken(macroParser.TRUE, 0); }
+			public Boolean_literalContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_boolean_literal; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitBoolean_literal(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public Boolean_literalContext boolean_literal() {
+			Boolean_literalContext _localctx = new Boolean_literalContext(Context, State);
+			EnterRule(_localctx, 36, RULE_boolean_literal);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 173;
+				_la = TokenStream.La(1);
+				if ( !(_la==FALSE || _la==TRUE) ) {
+				ErrorHandler.RecoverInline(this);
+				} else {
+					Consume();
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class NumberContext : ParserRuleContext {
+			public SignedNumberContext signedNumber() {
+				return GetRuleContext<SignedNumberContext>(0);
+			}
+			public RealNumberContext realNumber() {
+				return GetRuleContext<RealNumberContext>(0);
+			}
+			public ITerminalNode DECIMAL() { return GetToken(macroParser.DECIMAL, 0); }
+			public NumberContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_number; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitNumber(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public NumberContext number() {
+			NumberContext _localctx = new NumberContext(Context, State);
+			EnterRule(_localctx, 38, RULE_number);
+			try {
+				State = 178;
+				switch ( Interpreter.AdaptivePredict(TokenStream,16,Context) ) {
+				case 1:
+					EnterOuterAlt(_localctx, 1);
+					{
+					State = 175; signedNumber();
+					}
+					break;
+				case 2:
+					EnterOuterAlt(_localctx, 2);
+					{
+					State = 176; realNumber();
+					}
+					break;
+				case 3:
+					EnterOuterAlt(_localctx, 3);
+					{
+					State = 177; Match(DECIMAL);
+					}
+					break;
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class SignedNumberContext : ParserRuleContext {
+			public RealNumberContext realNumber() {
+				return GetRuleContext<RealNumberContext>(0);
+			}
+			public ITerminalNode PLUS() { return GetToken(macroParser.PLUS, 0); }
+			public ITerminalNode MINUS() { return GetToken(macroParser.MINUS, 0); }
+			public SignedNumberContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_signedNumber; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitSignedNumber(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public SignedNumberContext signedNumber() {
+			SignedNumberContext _localctx = new SignedNumberContext(Context, State);
+			EnterRule(_localctx, 40, RULE_signedNumber);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 181;
+				_la = TokenStream.La(1);
+				if (_la==PLUS || _la==MINUS) {
+					{
+					State = 180;
+					_la = TokenStream.La(1);
+					if ( !(_la==PLUS || _la==MINUS) ) {
+					ErrorHandler.RecoverInline(this);
+					} else {
+						Consume();
+					}
+					}
+				}
+
+				State = 183; realNumber();
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class RealNumberContext : ParserRuleContext {
+			public ITerminalNode ZERO() { return GetToken(macroParser.ZERO, 0); }
+			public ITerminalNode INT() { return GetToken(macroParser.INT, 0); }
+			public RealNumberContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_realNumber; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitRealNumber(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public RealNumberContext realNumber() {
+			RealNumberContext _localctx = new RealNumberContext(Context, State);
+			EnterRule(_localctx, 42, RULE_realNumber);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 185;
+				_la = TokenStream.La(1);
+				if ( !(_la==INT || _la==ZERO) ) {
+				ErrorHandler.RecoverInline(this);
+				} else {
+					Consume();
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public class StringContext : ParserRuleContext {
+			public ITerminalNode STRING_SINGLE_QUOTE() { return GetToken(macroParser.STRING_SINGLE_QUOTE, 0); }
+			public ITerminalNode STRING_DOUBLE_QUOTE() { return GetToken(macroParser.STRING_DOUBLE_QUOTE, 0); }
+			public StringContext(ParserRuleContext parent, int invokingState)
+				: base(parent, invokingState)
+			{
+			}
+			public override int RuleIndex { get { return RULE_string; } }
+			public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor)
+			{
+				ImacroParserVisitor<TResult> typedVisitor = visitor as ImacroParserVisitor<TResult>;
+				if (typedVisitor != null) return typedVisitor.VisitString(this);
+				else return visitor.VisitChildren(this);
+			}
+		}
+
+		[RuleVersion(0)]
+		public StringContext @string() {
+			StringContext _localctx = new StringContext(Context, State);
+			EnterRule(_localctx, 44, RULE_string);
+			int _la;
+			try {
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 187;
+				_la = TokenStream.La(1);
+				if ( !(_la==STRING_SINGLE_QUOTE || _la==STRING_DOUBLE_QUOTE) ) {
+				ErrorHandler.RecoverInline(this);
+				} else {
+					Consume();
+				}
+				}
+			}
+			catch (RecognitionException re) {
+				_localctx.exception = re;
+				ErrorHandler.ReportError(this, re);
+				ErrorHandler.Recover(this, re);
+			}
+			finally {
+				ExitRule();
+			}
+			return _localctx;
+		}
+
+		public override bool Sempred(RuleContext _localctx, int ruleIndex, int predIndex) {
+			switch (ruleIndex) {
+			case 2: return macroExpression_sempred((MacroExpressionContext)_localctx, predIndex);
+			case 10: return numericalExpression_sempred((NumericalExpressionContext)_localctx, predIndex);
+			}
+			return true;
+		}
+		private bool macroExpression_sempred(MacroExpressionContext _localctx, int predIndex) {
+			switch (predIndex) {
+			case 0: return Precpred(Context, 1);
+			}
+			return true;
+		}
+		private bool numericalExpression_sempred(NumericalExpressionContext _localctx, int predIndex) {
+			switch (predIndex) {
+			case 1: return Precpred(Context, 2);
+			}
+			return true;
+		}
+
+		public static readonly string _serializedATN = "";
+		public static readonly ATN _ATN =
+			new ATNDeserializer().Deserialize(_serializedATN.ToCharArray());
+	}
+} // namespace Obteren.Macros.MacroParser

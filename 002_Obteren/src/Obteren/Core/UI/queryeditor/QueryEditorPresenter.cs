@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+ using System.Linq;
+using System.Windows.Forms;
+using log4net;
+using AutoTagCore.net.obteren.controls.queryeditor;
+using Obteren.Core.Data.parser;
+using Obteren.Core.Data.parser.validator;
+
+namespace Obteren.Core.UI.queryeditor
+{
+    public class QueryEditorPresenter
+    {
+        public QueryEditorControl EditorControl { get; private set; }
+
+        public QueryEditorState State;
+        public AutoCompleteHandler AutoCompleteHandler { get; set; }
+        public SuggestionsHandler SuggestionsHandler { get; set; }
+        public RichTextBox textEdit;
+
+        public BaseQuery Query = BaseQuery.Empty;
+        protected Stack<AutoFixCommand> undoSuggestionStack;
+        protected Stack<AutoFixCommand> redoSuggestionStack;
+        private readonly ILog log = LogManager.GetLogger(typeof(QueryEditorPresenter));
+
+        public QueryEditorPresenter( QueryEditorControl queryEditorControl )
+        {
+            EditorControl = queryEditorControl;
+            textEdit = queryEditorControl.textEdit;
+            State = new QueryEditorState();
+            undoSuggestionStack = new Stack<AutoFixCommand>();
+            redoSuggestionStack = new Stack<AutoFixCommand>();
+
+            AutoCompleteHandler = new AutoCompleteHandler( ( string word, string line ) => new AutoCompleteWord[0] );
+        }
+
+        /// <summary>
+        /// Marshals to the UI thread, because the text box must be disposed on the thread that
+        /// created it.
+        /// </summary>
+        public void Close()
+        {
+            if ( EditorControl.InvokeRequired )
+            {
+                EditorControl.Invoke( new MethodInvoker( _Close ) );
+                return;
+            }
+            _Close();
+        }
+
+        public void _Close()
+        {
+			textEdit.Dispose();
+			
+            State.Close();
+        }
+
+        public void ForceReStyle()
+        {
+        }
+
+        public void Refresh()
+        {
+            RunParser();
+        }
+
+        /// <summary>
+        /// Does nothing while validation is off or editing is disabled, so Query keeps its last
+        /// result.
+        /// </summary>
+        public void RunParser()
+        {
+            if ( !EditorSettings.Instance.QueryValidationOn || EditorControl.EditDisabled )
+                return;
+            
+			State.Worker.RunParser(textEdit.Text, State.QueryLanguage );
+        }
+        
+        public ValidationError ValidationErrorAtPosition( int position )
+        {
+            foreach (ValidationError validationError in Query.ValidationErrors )
+            {
+                // Both ends are inclusive, so a caret right after a token's last character still
+                // finds its error.
+                if ( position >= validationError.Token.Offset && position <= validationError.Token.EndPosition )
+                    return validationError;
+            }
+            return ValidationError.Empty;
+        }
+
+        public void TextChanged()
+        {
+            ClearContext();
+        }
+
+        /// <summary>
+        /// Any edit clears the undo and redo history for suggestions, because recorded offsets no
+        /// longer match the text.
+        /// </summary>
+        private void ClearContext()
+        {
+            undoSuggestionStack.Clear();
+            redoSuggestionStack.Clear();
+            HideIndicatorToolTip();
+            DisplayAutoComplete();
+            RunParser();
+        }
+
+        private void DisplayAutoComplete()
+        {
+		}
+
+
+        /// <summary>
+        /// Walks left from the position to the nearest break character. Example: "a ${name" at
+        /// position 7 gives "${name", because "${" does not break the word. An empty line throws.
+        /// </summary>
+        public string CurrentWord(string currentLine, int position)
+        {
+            string word = "";
+
+            if (position >= currentLine.Length)
+                position = currentLine.Length - 1;
+
+            for (int i = position; i >= 0; i--)
+            {
+                char c = currentLine[i];
+                if(WordBreakOnCharList.Contains(c) && !IsVarWord(currentLine,i))
+                    break;
+
+                word =  c + word;
+            }
+
+            return word.Trim();
+        }
+
+        private static readonly char[] WordBreakOnCharList = new char[] { ' ', '\t', '}', '{', ')', '(', '$' };
+        private bool IsVarWord(string currentLine, int position)
+        {
+            if (position > 0 && currentLine[position] == '{' && currentLine[position - 1] == '$')
+                return true;
+
+            if (position + 1 < currentLine.Length && currentLine[position] == '$' && currentLine[position + 1] == '{')
+                return true;
+
+            return false;
+        }
+
+        private void toggleValidation_Click( object sender, EventArgs e )
+        {
+            EditorSettings.Instance.QueryValidationOn = !EditorSettings.Instance.QueryValidationOn;
+            UpdateViewFromState();
+            RunParser();
+            // Saved after the UI has updated, so a failed save, which is only logged, leaves the
+            // toggled state in use.
+            EditorSettings.Instance.SaveSettings();
+        }
+
+        private void FormatQuery_Clicked( object sender, EventArgs e )
+        {
+            FormatQuery();
+        }
+
+        public void FormatQuery()
+        {
+            var formatter = State.QueryLanguage.GetFormatter();
+            // The assignment raises TextChanged, which reparses the query and clears the
+            // suggestion history.
+            textEdit.Text = formatter.FormatQuery( textEdit.Text );
+            ForceReStyle();
+        }
+
+        private void HideIndicatorToolTip()
+        {
+            EditorControl.indicatorToolTip.Active = false;
+        }
+
+        public void UpdateViewFromState()
+        {
+            if ( EditorControl.EditDisabled )
+            {
+                EditorControl.ApplyStyles( QueryEditorStyle.CreateStyleFromXml( QueryEditorStyle.DISABLED_STYLE ));
+                return;
+            }
+            EditorControl.ApplyStyles( State.Style );
+        }
+
+        public void ApplyCurrentStyle()
+        {
+            EditorControl.ApplyStyles( State.Style );
+        }
+
+        public void KeyPressed( Keys keysPressed )
+        {
+            EditorSettings.Instance.KeyBindings.RunCommandForKeys( keysPressed, this );
+        }
+
+        public void ShowSuggestionMenu()
+        {
+           
+        }
+
+        public void RunSuggestionCommand( AutoFixCommand command )
+        {
+          
+        }
+
+        public void UndoSuggestionCommand()
+        {
+            if ( undoSuggestionStack.Count == 0 )
+                return;
+
+            // Commands that cannot be undone are popped and discarded.
+            if (!( undoSuggestionStack.Pop() is UndoableAutoFixCommand command ))
+                return;
+
+            command.Undo( this );
+            redoSuggestionStack.Push( command );
+        }
+
+        public void RedoSuggestionCommand()
+        {
+            if ( redoSuggestionStack.Count == 0 )
+                return;
+
+            if (!( redoSuggestionStack.Pop() is UndoableAutoFixCommand command ))
+                return;
+
+            RunSuggestionCommand( command );
+        }
+
+    }
+}
