@@ -4,6 +4,7 @@ using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 using Antlr4.Runtime.Tree;
+using Obteren.Macros.MacroParser;
 
 using IToken = Antlr4.Runtime.IToken;
 

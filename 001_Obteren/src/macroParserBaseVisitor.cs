@@ -3,6 +3,7 @@ using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
+using Obteren.Macros.MacroParser;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 
 

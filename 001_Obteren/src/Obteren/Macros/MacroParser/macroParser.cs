@@ -58,6 +58,9 @@ namespace Obteren.Macros.MacroParser
 			}
 		}
 
+		public override string[] TokenNames { get { return _SymbolicNames; } }
+		private ITokenStream TokenStream { get { return _input; } }
+
 		public override string GrammarFileName { get { return "macroParser.g4"; } }
 
 		public override string[] RuleNames { get { return ruleNames; } }
@@ -280,11 +283,11 @@ namespace Obteren.Macros.MacroParser
 					}
 					break;
 				}
-				Context.Stop = TokenStream.Lt(-1);
+				_ctx.stop = _input.Lt(-1);
 				State = 81;
 				ErrorHandler.Sync(this);
 				_alt = Interpreter.AdaptivePredict(TokenStream,5,Context);
-				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber ) {
 					if ( _alt==1 ) {
 						if ( ParseListeners!=null )
 							TriggerExitRuleEvent();
@@ -837,11 +840,11 @@ namespace Obteren.Macros.MacroParser
 				default:
 					throw new NoViableAltException(this);
 				}
-				Context.Stop = TokenStream.Lt(-1);
+				_ctx.stop = _input.Lt(-1);
 				State = 150;
 				ErrorHandler.Sync(this);
 				_alt = Interpreter.AdaptivePredict(TokenStream,13,Context);
-				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber ) {
 					if ( _alt==1 ) {
 						if ( ParseListeners!=null )
 							TriggerExitRuleEvent();

@@ -7,6 +7,7 @@ using log4net;
 using Obteren.Core.Data.parser.antlr;
 using Obteren.Core.Data.parser.formatter;
 using Obteren.Core.Data.parser.languages.obterenmacro;
+using Obteren.Macros.MacroParser;
 using Obteren.Core.Data.src.parser.validator;
 
 namespace Obteren.Core.Data.parser.antlrwrappers
@@ -115,7 +116,7 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 			// All kept tokens are moved to the hidden channel, and the token stream is told to
 			// read that channel. This way whitespace and comments on other channels still reach
 			// the parser.
-			parser.TokenStream = new CommonTokenStream(new ListTokenSource(normalTokens), Lexer.Hidden);
+			parser.SetInputStream(new CommonTokenStream(new ListTokenSource(normalTokens), Lexer.Hidden));
 			parser.BuildParseTree = true;
 			errorListener = new AntlrErrorListener();
 			parser.AddErrorListener(errorListener);

@@ -3,6 +3,7 @@ using Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
 using Obteren.Core.Data.parser.antlr;
 using Obteren.Core.Data.parser.languages.obterenmacro;
+using Obteren.Macros.MacroParser;
 using Obteren.Core.Data.parser.querybuilder;
 using Obteren.Core.Data.parser.validator;
 using Obteren.Core.Data.src.parser.languages;

@@ -5,6 +5,7 @@ using Obteren.Core.Data.parser.antlr.obterenmacro;
 using Obteren.Core.Data.parser.antlrwrappers;
 using Obteren.Core.Data.parser.formatter;
 using Obteren.Core.Data.src.parser.languages;
+using Obteren.Macros.MacroParser;
 
 namespace Obteren.Core.Data.parser.languages.obterenmacro
 {
