@@ -18,8 +18,8 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 	public class AntlrBaseParser : IParser
 	{
 		/// <summary>
-		/// This is the inner language when the given language exposes InnerQueryLanguage. In that
-		/// case lexing, translating and the root rule all come from the inner language.
+		/// This is the inner language when the given language exposes a non-null InnerQueryLanguage.
+		/// In that case lexing, translating and the root rule all come from the inner language.
 		/// </summary>
 		private AntlrBaseQueryLanguage language;
 		private AntlrErrorListener errorListener;
@@ -33,7 +33,7 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 			// off the inner-language redirect.
 			var property = antlrLanguage.GetType().GetProperty("InnerQueryLanguage");
 			if(property != null){
-				language = (AntlrBaseQueryLanguage) property.GetValue(antlrLanguage);
+				language = (AntlrBaseQueryLanguage) property.GetValue(antlrLanguage) ?? antlrLanguage;
 			}
 			else{
 				language = antlrLanguage;
@@ -57,11 +57,12 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 				return new BaseQuery();
 			}
 			Parser antlrParser;
-			// Text starting with '=' is parsed as a macro, but it is still lexed and translated by
-			// this.language. The macro parser needs token types from a lexer that matches it.
+			var language = this.language;
+			// Text starting with '=' is lexed, parsed and translated as a macro, whatever this.language is.
 			if (inputText.StartsWith("="))
 			{
-				antlrParser = new MacroLanguage().CreateParser();
+				language = new MacroLanguage();
+				antlrParser = language.CreateParser();
 			}
 			else
 			{
@@ -82,7 +83,7 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 			// listener on every parse.
 			ParserRuleContext parseTree = BuildParseTree(antlrParser, antlrTokens);
 
-			BaseQuery query = TranslateParseTree(parseTree);
+			BaseQuery query = TranslateParseTree(parseTree, language);
 			// The parse error list becomes the query's validation list, and validators may add
 			// more errors to it.
 			query.ValidationErrors = errorListener.errorMessages;
@@ -97,8 +98,9 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 		/// Takes a parse tree builds a workable query structure
 		/// </summary>
 		/// <param name="parseTree">language specific Antlr parse tree</param>
+		/// <param name="language">the language whose builder translates the tree</param>
 		/// <returns>a query object in which the callers can work</returns>
-		private BaseQuery TranslateParseTree(ParserRuleContext parseTree)
+		private BaseQuery TranslateParseTree(ParserRuleContext parseTree, AntlrBaseQueryLanguage language)
 		{
 			return language.CreateTranslater().Build(parseTree);
 		}

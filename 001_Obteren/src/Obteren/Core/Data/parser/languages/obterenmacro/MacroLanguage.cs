@@ -137,9 +137,9 @@ namespace Obteren.Core.Data.parser.languages.obterenmacro
             string apos = selectToken.Text[0].ToString();
             ret.Add(new WrToken(WrTokenCategory.SYNTAX, apos, selectToken.Offset, selectToken.LineOn, selectToken.ColumnPosition));
             ret.AddRange(tokens);
-            // The closing quote is placed at the select's end position but keeps the select's line
+            // The closing quote is placed on the select's last character but keeps the select's line
             // and column.
-            ret.Add(new WrToken(WrTokenCategory.SYNTAX, apos, selectToken.Offset + selectToken.Length, selectToken.LineOn, selectToken.ColumnPosition));
+            ret.Add(new WrToken(WrTokenCategory.SYNTAX, apos, selectToken.Offset + selectToken.Length - 1, selectToken.LineOn, selectToken.ColumnPosition));
             return ret;
         }
 
