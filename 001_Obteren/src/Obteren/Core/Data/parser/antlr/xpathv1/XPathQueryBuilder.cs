@@ -54,12 +54,10 @@ namespace Obteren.Core.Data.parser.antlr.xpathv1
 			IToken nodeToken = context.Start;
 			switch (nodeToken.Type)
 			{
-				// Token types 9 and 50 are the generated lexer's numeric constants. They break if
-				// the grammar is regenerated with a different token order.
-				case 9:
+				case xpathv1Parser.WRVARIABLE:
 					query.WrVariables.Add(new WrVariable(nodeToken.Text));
 					break;
-				case 50:
+				case xpathv1Parser.NCName:
 				default:
 					// the 'default' is for prefixed nodes, which always begin with NCNAMECOLON which makes it so antlr doesn't emit the XPATHNODE token.
 					if (!query.Attributes.Any(attr => attr.Token.Offset == nodeToken.StartIndex))
