@@ -1,4 +1,5 @@
 using System;
+using Obteren.Query;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;

@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 
+using Obteren.Query;
 using Antlr4.Runtime.Misc;
 using ParserRuleContext = Antlr4.Runtime.ParserRuleContext;
 using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;

@@ -1,4 +1,5 @@
 using System.CodeDom.Compiler;
+using Obteren.Query;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using IToken = Antlr4.Runtime.IToken;

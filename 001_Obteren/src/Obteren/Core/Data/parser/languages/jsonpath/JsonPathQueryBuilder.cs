@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Obteren.Query;
 using Antlr4.Runtime;
 using Obteren.Core.Data.parser.antlr;
 using Obteren.Core.Data.src.parser.languages;
