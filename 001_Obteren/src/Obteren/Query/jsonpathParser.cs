@@ -229,7 +229,7 @@ public class jsonpathParser : Parser {
 			_alt = Interpreter.AdaptivePredict(TokenStream,4,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber ) {
 				if ( _alt==1 ) {
-					if ( ParseListeners!=null )
+					if ( _parseListeners!=null )
 						TriggerExitRuleEvent();
 					{
 					{
@@ -659,7 +659,7 @@ public class jsonpathParser : Parser {
 			_alt = Interpreter.AdaptivePredict(TokenStream,13,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber ) {
 				if ( _alt==1 ) {
-					if ( ParseListeners!=null )
+					if ( _parseListeners!=null )
 						TriggerExitRuleEvent();
 					{
 					State = 176;
@@ -796,7 +796,7 @@ public class jsonpathParser : Parser {
 			_alt = Interpreter.AdaptivePredict(TokenStream,14,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber ) {
 				if ( _alt==1 ) {
-					if ( ParseListeners!=null )
+					if ( _parseListeners!=null )
 						TriggerExitRuleEvent();
 					{
 					{
