@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
 using Obteren.Core.Data.parser.formatter;
+using Obteren.Core.Data.Antlr4_generated;
 
 namespace Obteren.Core.Data.parser.antlr.sql
 {

@@ -3,6 +3,7 @@ using Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using log4net;
+using Obteren.Core.Data.Antlr4_generated;
 using Obteren.Core.Data.parser.querybuilder;
 using Obteren.Core.Data.parser.validator;
 using Obteren.Core.Data.src.parser.languages;
