@@ -17,7 +17,7 @@ table_name : (schema_name DOT)? identifier ;
 
 table_alias : identifier ;
 
-column : (columnReference | function | string_literal | NUMBER) (AS? column_name_alias)? ;
+column : (columnReference | function | subquery | string_literal | NUMBER) (AS? column_name_alias)? ;
 
 function : identifier LPAREN (function_argument (COMMA function_argument)*)? RPAREN ;
 
