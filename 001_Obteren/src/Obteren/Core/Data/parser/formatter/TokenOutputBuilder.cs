@@ -60,9 +60,9 @@ namespace Obteren.Core.Data.parser.formatter
                 if (lastToken != null && token.Offset == lastToken.EndPosition)
                 {
                     WrToken combinedWhiteSpaceToken = lastToken.CombineWithToken(token, token.Category);
-                    // Inserting at the same offset places the merged token before the first piece,
-                    // which is then removed along with the second.
-                    ret.InsertToken(combinedWhiteSpaceToken);
+                    // The merged token goes before the first piece without shifting later offsets,
+                    // and the first piece is then removed along with the second.
+                    ret.Insert(ret.IndexOf(lastToken), combinedWhiteSpaceToken);
                     ret.Remove(lastToken);
                     ret.Remove(token);
 
