@@ -1,6 +1,7 @@
 using System.Linq;
 using Obteren.Core.Data.parser;
 using Obteren.Core.Data.parser.languages.obterenmacro;
+using Obteren.Core.Data.parser.languages.sql;
 using Obteren.Core.Data.src.parser.languages.obterenmacro;
 using Obteren.Macros.MacroParser;
 using Xunit;
@@ -31,20 +32,21 @@ namespace Obteren.Core.Data.Tests
         public void TokenizeGivesCategoriesAndExpandsInnerSelectsWithTheInnerLanguage()
         {
             var plain = new MacroLanguage().Tokenize(Macro);
-            Assert.Equal(string.Concat(plain.Select(t => t.Text)), Macro);
+            Assert.Equal(Macro, string.Concat(plain.Select(t => t.Text)));
             Assert.Equal(
                 new[] { WrTokenCategory.OPERATOR, WrTokenCategory.FUNCTION, WrTokenCategory.SYNTAX, WrTokenCategory.WR_VARIABLE,
                     WrTokenCategory.SYNTAX, WrTokenCategory.WHITE_SPACE, WrTokenCategory.NUMBER_LITERAL },
                 plain.Take(7).Select(t => t.Category));
             Assert.Equal(WrTokenCategory.STRING_LITERAL, plain.Single(t => t.Text == "'select a from t'").Category);
 
-            var tokens = new MacroLanguage { InnerQueryLanguage = new MacroLanguage() }.Tokenize(Macro);
+            var tokens = new MacroLanguage { InnerQueryLanguage = new SqlQueryLanguage() }.Tokenize(Macro);
             Assert.DoesNotContain(tokens, t => t.Text == "'select a from t'");
             Assert.Contains(tokens, t => t.Text == "'ab'");
             int open = Macro.IndexOf('\'');
             var inner = tokens.SkipWhile(t => t.Offset != open).Take(9).ToList();
             Assert.Equal(new[] { "'", "select", " ", "a", " ", "from", " ", "t", "'" }, inner.Select(t => t.Text));
             Assert.All(inner.Skip(1).Take(7), t => Assert.Equal(t.Text, Macro.Substring(t.Offset, t.Length)));
+            Assert.Equal(WrTokenCategory.KEYWORD, inner[1].Category);
             Assert.Equal(WrTokenCategory.SYNTAX, inner[8].Category);
             Assert.Equal(open + "'select a from t'".Length - 1, inner[8].Offset);
         }
@@ -63,9 +65,20 @@ namespace Obteren.Core.Data.Tests
         }
 
         [Fact]
+        public void EqualsPrefixIsReadAsAMacroByAnotherLanguage()
+        {
+            var query = (MacroQuery)new SqlQueryLanguage().GetParser().Parse(Macro);
+
+            Assert.Empty(query.ValidationErrors);
+            Assert.Equal(3, query.Expressions.Count);
+            Assert.Equal("${x}", Assert.Single(query.WrVariables).Name);
+            Assert.Equal("'select a from t'", Assert.Single(query.InnerSelectTokens).Text);
+        }
+
+        [Fact]
         public void ApostrophePrefixGivesAnEmptyQuery()
         {
-            var query = new MacroLanguage().GetParser().Parse("'SUM(1,");
+            var query = new SqlQueryLanguage().GetParser().Parse("'SUM(1,");
 
             Assert.IsNotType<MacroQuery>(query);
             Assert.Empty(query.ValidationErrors);
