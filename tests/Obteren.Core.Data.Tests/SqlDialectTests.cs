@@ -3,7 +3,7 @@ using System.Linq;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Tree;
 using Obteren.Core.Data.parser;
-using Obteren.Core.Data.parser.antlr;
+using Obteren.Core.Data.parser.languages.sql;
 using Xunit;
 
 namespace Obteren.Core.Data.Tests
@@ -14,33 +14,33 @@ namespace Obteren.Core.Data.Tests
         // "text CATEGORY" pairs that must come back at the offset where the text first occurs.
         public static IEnumerable<object[]> Dialects => new[]
         {
-            new object[] { new mssqlBase(null), "SELECT TOP 5 [order id], @n FROM t WITH (NOLOCK) /* c */",
+            new object[] { new MsSqlServerQueryLanguage(), "SELECT TOP 5 [order id], @n FROM t WITH (NOLOCK) /* c */",
                 "TOP KEYWORD|5 NUMBER_LITERAL|[order id] IDENTIFIER|@n IDENTIFIER|NOLOCK KEYWORD|/* c */ COMMENT" },
-            new object[] { new redshiftBase(null), "CREATE TABLE \"T\" (a INT) DISTKEY(a); -- c",
+            new object[] { new RedshiftQueryLanguage(), "CREATE TABLE \"T\" (a INT) DISTKEY(a); -- c",
                 "DISTKEY KEYWORD|\"T\" IDENTIFIER|( SYNTAX|-- c COMMENT" },
-            new object[] { new salesforceBase(null), "SELECT \"Name\" FROM Account WHERE d = YESTERDAY -- c",
+            new object[] { new SalesForceQueryLanguage(), "SELECT \"Name\" FROM Account WHERE d = YESTERDAY -- c",
                 "YESTERDAY KEYWORD|\"Name\" IDENTIFIER|= OPERATOR|-- c COMMENT" },
-            new object[] { new oracleBase(null), "SELECT \"Name\", ROWNUM FROM DUAL WHERE a = ${id} /* c */",
+            new object[] { new OracleQueryLanguage(), "SELECT \"Name\", ROWNUM FROM DUAL WHERE a = ${id} /* c */",
                 "ROWNUM KEYWORD|DUAL KEYWORD|\"Name\" IDENTIFIER|${id} WR_VARIABLE|/* c */ COMMENT" },
-            new object[] { new accessBase(null), "SELECT DISTINCTROW [Full Name] FROM t WHERE d = #2020-01-31# -- c",
+            new object[] { new AccessQueryLanguage(), "SELECT DISTINCTROW [Full Name] FROM t WHERE d = #2020-01-31# -- c",
                 "DISTINCTROW KEYWORD|[Full Name] IDENTIFIER|#2020-01-31# STRING_LITERAL|-- c COMMENT" },
-            new object[] { new excelBase(null), "SELECT TOP 3 `x y` FROM [Sheet1$] -- c",
+            new object[] { new ExcelQueryLanguage(), "SELECT TOP 3 `x y` FROM [Sheet1$] -- c",
                 "TOP KEYWORD|`x y` IDENTIFIER|[Sheet1$] IDENTIFIER|-- c COMMENT" },
-            new object[] { new mysqlBase(null), "SELECT `a b`, top ? FROM t STRAIGHT_JOIN u # c",
+            new object[] { new MySqlQueryLanguage(), "SELECT `a b`, top ? FROM t STRAIGHT_JOIN u # c",
                 "STRAIGHT_JOIN KEYWORD|`a b` IDENTIFIER|top IDENTIFIER|? UNKNOWN|# c COMMENT" },
-            new object[] { new terradataBase(null), "SEL \"x\" FROM t QUALIFY 1 = 1 -- c",
+            new object[] { new TerraDataQueryLanguage(), "SEL \"x\" FROM t QUALIFY 1 = 1 -- c",
                 "SEL KEYWORD|QUALIFY KEYWORD|\"x\" IDENTIFIER|-- c COMMENT" },
-            new object[] { new postgresBase(null), "SELECT \"x\"::text FROM t WHERE a ILIKE $$a%$$ -- c",
+            new object[] { new PostgreSqlQueryLanguage(), "SELECT \"x\"::text FROM t WHERE a ILIKE $$a%$$ -- c",
                 "ILIKE KEYWORD|\"x\" IDENTIFIER|:: OPERATOR|$$a%$$ STRING_LITERAL|-- c COMMENT" },
-            new object[] { new db2Base(null), "SELECT \"x\" FROM t FETCH FIRST 1 ROWS ONLY -- c",
+            new object[] { new DB2QueryLanguage(), "SELECT \"x\" FROM t FETCH FIRST 1 ROWS ONLY -- c",
                 "FETCH KEYWORD|ROWS KEYWORD|\"x\" IDENTIFIER|-- c COMMENT" },
         };
 
         [Theory]
         [MemberData(nameof(Dialects))]
-        public void DialectTokensComeBackWithTheirCategoriesAndOffsets(Lexer dialect, string query, string expected)
+        public void DialectTokensComeBackWithTheirCategoriesAndOffsets(IQueryLanguage dialect, string query, string expected)
         {
-            List<WrToken> tokens = new AntlrBaseLexer(dialect).GetTokens(query);
+            List<WrToken> tokens = dialect.Tokenize(query);
 
             Assert.Equal(query, string.Concat(tokens.Select(t => t.Text)));
             foreach (string pair in expected.Split('|'))
