@@ -1,5 +1,7 @@
 namespace Obteren.Core.UI.queryeditor
 {
+	public delegate AutoCompleteWord[] AutoCompleteHandler(string word, string line);
+
 	/// <summary>
 	/// Text and icon shown for one autocomplete entry.
 	/// </summary>

@@ -81,8 +81,7 @@ namespace Obteren.Core.UI.queryeditor
 
         public override int StyleTypeIndex()
         {
-            // The Error token category never gets a slot, so it returns -1.
-            return TokenCategory == WrTokenCategory.Error ? -1 : (int) TokenCategory;
+            return (int) TokenCategory;
         }
     }
 

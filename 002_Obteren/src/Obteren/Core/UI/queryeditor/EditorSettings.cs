@@ -178,6 +178,8 @@ namespace Obteren.Core.UI.queryeditor
         }
     }
 
+    public delegate void EditorCommand( QueryEditorPresenter presenter );
+
     public class EditorKeyBindings
     {
         private Dictionary<Keys, EditorCommand> EditorCommandDictionary { get; set; }

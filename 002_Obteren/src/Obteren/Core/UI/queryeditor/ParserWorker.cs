@@ -7,6 +7,8 @@ using Obteren.Core.Data.parser;
 
 namespace Obteren.Core.UI.queryeditor
 {
+    public delegate void ParserWorkerCompleteDelegate(BaseQuery query);
+
     /// <summary>
     /// Runs one parse at a time in the background. A new request while busy replaces any queued
     /// one, so only the latest text is parsed next.

@@ -1,3 +1,4 @@
+using Obteren.Core.Data.parser.validator;
 using Obteren.Core.UI.Resources;
 using System;
 using System.Drawing;
@@ -49,6 +50,8 @@ namespace Obteren.Core.UI.queryeditor
 			this.contextMenu.Show(control, position);
 		}
 	}
+
+	public delegate SuggestionItem[] SuggestionsHandler(ValidationError error);
 
 	public class SuggestionItem
 	{
