@@ -62,7 +62,7 @@ namespace Obteren.Core.UI.Tests
             var style = QueryEditorStyle.EditorStyleFromSettings();
             Assert.Equal(expectedName, style.Name);
             Assert.Equal(expectedBackColor, ColorTranslator.ToHtml(style.DefaultBackgroundColor));
-            Assert.Equal(style.AllStyles().Count, Enum.GetValues(typeof(WrTokenCategory)).Length + 2);
+            Assert.Equal(Enum.GetValues(typeof(WrTokenCategory)).Length + 2, style.AllStyles().Count);
         }
 
         [Fact]
