@@ -46,7 +46,8 @@ namespace Obteren.Core.UI.queryeditor
         }
 
         /// <summary>
-        /// Empty queries, a null language and a repeat of the last completed request are dropped.
+        /// Empty queries, a null language and, while idle, a repeat of the last completed request
+        /// are dropped.
         /// </summary>
         public void RunParser(string query, IQueryLanguage language)
         {
@@ -55,7 +56,7 @@ namespace Obteren.Core.UI.queryeditor
 
             var request = new QueryParseRequest( query, language);
 
-            if ( request.Equals( cache.LastRunRequest ) )
+            if ( !IsRunning() && request.Equals( cache.LastRunRequest ) )
                 return;
 
             if ( !IsRunning() )
@@ -101,8 +102,8 @@ namespace Obteren.Core.UI.queryeditor
             if (WorkerCompleteDelegate != null)
                 WorkerCompleteDelegate(parseResultQuery);
 
-            // IsBusy is still true inside this handler, so the dequeue may not start and the
-            // queued request can stay waiting.
+            // IsBusy is already false inside this handler (also under Mono), so the queued
+            // request starts here.
             if (queuedRequest != null)
                 DequeueRunParser();
         }

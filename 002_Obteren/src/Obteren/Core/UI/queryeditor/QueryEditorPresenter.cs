@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
  using System.Linq;
+using System.Drawing;
 using System.Windows.Forms;
 using log4net;
 using AutoTagCore.net.obteren.controls.queryeditor;
@@ -21,6 +22,7 @@ namespace Obteren.Core.UI.queryeditor
         public BaseQuery Query = BaseQuery.Empty;
         protected Stack<AutoFixCommand> undoSuggestionStack;
         protected Stack<AutoFixCommand> redoSuggestionStack;
+        private ContextMenuStrip autoCompleteMenu;
         private readonly ILog log = LogManager.GetLogger(typeof(QueryEditorPresenter));
 
         public QueryEditorPresenter( QueryEditorControl queryEditorControl )
@@ -32,6 +34,20 @@ namespace Obteren.Core.UI.queryeditor
             redoSuggestionStack = new Stack<AutoFixCommand>();
 
             AutoCompleteHandler = new AutoCompleteHandler( ( string word, string line ) => new AutoCompleteWord[0] );
+            State.Worker.WorkerCompleteDelegate = ParserWorkerComplete;
+
+            textEdit.ContextMenuStrip = new ContextMenuStrip();
+            textEdit.ContextMenuStrip.Items.Add( "Toggle validation", null, toggleValidation_Click );
+            textEdit.ContextMenuStrip.Items.Add( "Format query", null, FormatQuery_Clicked );
+        }
+
+        /// <summary>
+        /// Called on the UI thread with each parse result.
+        /// </summary>
+        private void ParserWorkerComplete( BaseQuery query )
+        {
+            Query = query;
+            ForceReStyle();
         }
 
         /// <summary>
@@ -55,8 +71,30 @@ namespace Obteren.Core.UI.queryeditor
             State.Close();
         }
 
+        /// <summary>
+        /// Colours every token by its category, then the tokens of the validation errors, and puts
+        /// the selection back.
+        /// </summary>
         public void ForceReStyle()
         {
+            if ( !EditorSettings.Instance.SyntaxHighlightingOn )
+                return;
+            int selectionStart = textEdit.SelectionStart, selectionLength = textEdit.SelectionLength;
+            foreach ( WrToken token in State.GetTokens( textEdit.Text ) )
+                StyleRange( token, State.Style.GetStyleForCategory( token.Category ) );
+            if ( EditorSettings.Instance.QueryValidationOn )
+                foreach ( ValidationError error in Query.ValidationErrors )
+                    StyleRange( error.Token, State.Style.ErrorTypeStyles.FirstOrDefault( style => style.ErrorType == error.Type ) );
+            textEdit.Select( selectionStart, selectionLength );
+        }
+
+        private void StyleRange( WrToken token, CategoryStyle style )
+        {
+            if ( style == null )
+                return;
+            textEdit.Select( token.Offset, token.Length );
+            textEdit.SelectionColor = style.ForegroundColor;
+            textEdit.SelectionFont = new Font( textEdit.Font, ( style.Bold ? FontStyle.Bold : FontStyle.Regular ) | ( style.Underline ? FontStyle.Underline : FontStyle.Regular ) );
         }
 
         public void Refresh()
@@ -106,9 +144,40 @@ namespace Obteren.Core.UI.queryeditor
             RunParser();
         }
 
+        /// <summary>
+        /// Offers the handler's words for the word left of the caret; choosing one replaces that
+        /// word.
+        /// </summary>
         private void DisplayAutoComplete()
         {
+            int caret = textEdit.SelectionStart;
+            int line = textEdit.GetLineFromCharIndex( caret );
+            if ( line >= textEdit.Lines.Length )
+                return;
+            string currentLine = textEdit.Lines[ line ];
+            string word = CurrentWord( currentLine, caret - textEdit.GetFirstCharIndexFromLine( line ) - 1 );
+            AutoCompleteWord[] words = word.Length == 0 ? new AutoCompleteWord[0] : AutoCompleteHandler( word, currentLine );
+            if ( words.Length == 0 )
+                return;
+
+            autoCompleteMenu = new ContextMenuStrip();
+            foreach ( AutoCompleteWord autoCompleteWord in words )
+            {
+                string text = autoCompleteWord.Text;
+                autoCompleteMenu.Items.Add( text, autoCompleteWord.typeIcon, ( sender, e ) =>
+                {
+                    textEdit.Select( caret - word.Length, word.Length );
+                    textEdit.SelectedText = text;
+                } );
+            }
+            autoCompleteMenu.Show( textEdit, BelowChar( caret ) );
 		}
+
+        private Point BelowChar( int position )
+        {
+            Point point = EditorControl.GetPositionFromCharIndex( position );
+            return new Point( point.X, point.Y + textEdit.Font.Height );
+        }
 
 
         /// <summary>
@@ -151,6 +220,7 @@ namespace Obteren.Core.UI.queryeditor
             EditorSettings.Instance.QueryValidationOn = !EditorSettings.Instance.QueryValidationOn;
             UpdateViewFromState();
             RunParser();
+            ForceReStyle();
             // Saved after the UI has updated, so a failed save, which is only logged, leaves the
             // toggled state in use.
             EditorSettings.Instance.SaveSettings();
@@ -197,12 +267,21 @@ namespace Obteren.Core.UI.queryeditor
 
         public void ShowSuggestionMenu()
         {
-           
+            ValidationError error = ValidationErrorAtPosition( textEdit.SelectionStart );
+            if ( SuggestionsHandler == null || error == ValidationError.Empty )
+                return;
+            SuggestionItem[] items = SuggestionsHandler( error );
+            if ( items != null && items.Length > 0 )
+                new AutoFixMenu( items, this ).Show( textEdit, BelowChar( textEdit.SelectionStart ) );
         }
 
+        /// <summary>
+        /// Pushed after it runs, because its edit clears the suggestion history.
+        /// </summary>
         public void RunSuggestionCommand( AutoFixCommand command )
         {
-          
+            command.ExecuteCommand( this );
+            undoSuggestionStack.Push( command );
         }
 
         public void UndoSuggestionCommand()

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Obteren.Core.UI;
+using Obteren.Core.Data.parser.validator;
 using Obteren.Core.UI.queryeditor;
 using Obteren.Core.UI.src.queryeditor;
 
@@ -21,6 +22,7 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
         /// returns it instead of the live box.
         /// </summary>
         private string SavedTextBeforeClose;
+        private ValidationError hoveredError;
 
         private const double HOVER_TOOLTIP_SPACE = 1.4;
 
@@ -35,6 +37,8 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
             presenter = new QueryEditorPresenter( this );
             
             textEdit.TextChanged += textChanged;
+            textEdit.KeyDown += textKeyDown;
+            textEdit.MouseMove += textMouseMove;
             LostFocus += new EventHandler( ControlLostFocus );
             textEdit.LostFocus += new EventHandler( ControlLostFocus );
         }
@@ -201,6 +205,30 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
         private void textChanged( object sender, EventArgs e )
         {
             presenter.TextChanged();
+        }
+
+        /// <summary>
+        /// A disabled editor runs no key bindings, since they edit the text.
+        /// </summary>
+        private void textKeyDown( object sender, KeyEventArgs e )
+        {
+            if ( !EditDisabled )
+                presenter.KeyPressed( e.KeyData );
+        }
+
+        /// <summary>
+        /// Shows the message of the validation error under the mouse, HOVER_TOOLTIP_SPACE lines
+        /// below the point where the mouse reached it.
+        /// </summary>
+        private void textMouseMove( object sender, MouseEventArgs e )
+        {
+            ValidationError error = presenter.ValidationErrorAtPosition( CharPositionFromPoint( e.Location ) );
+            if ( error == hoveredError && indicatorToolTip.Active )
+                return;
+            hoveredError = error;
+            indicatorToolTip.Active = error != ValidationError.Empty;
+            if ( indicatorToolTip.Active )
+                indicatorToolTip.Show( error.DisplayMessage(), textEdit, new Point( e.X, e.Y + (int)( textEdit.Font.Height * HOVER_TOOLTIP_SPACE ) ) );
         }
 
         private void ControlLostFocus( object sender, EventArgs e )
