@@ -156,7 +156,9 @@ namespace Obteren.Core.UI.queryeditor
                 return;
             string currentLine = textEdit.Lines[ line ];
             string word = CurrentWord( currentLine, caret - textEdit.GetFirstCharIndexFromLine( line ) - 1 );
-            AutoCompleteWord[] words = word.Length == 0 ? new AutoCompleteWord[0] : AutoCompleteHandler( word, currentLine );
+            if ( word.Length == 0 )
+                return;
+            AutoCompleteWord[] words = AutoCompleteHandler( word, currentLine );
             if ( words.Length == 0 )
                 return;
 
