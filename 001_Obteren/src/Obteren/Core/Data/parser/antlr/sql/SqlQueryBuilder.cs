@@ -44,8 +44,8 @@ namespace Obteren.Core.Data.parser.antlr.sql
 		{
 			if (context.identifier() != null)
 			{
-				// Only direct terminal children of the identifier are used, so a dotted name such
-				// as schema.table gives one SqlTable for each terminal token, dots included.
+				// Only direct terminal children of the identifier are used, so the schema of
+				// schema.table is not taken as a table.
 				var terminalSymbols = TerminalSymbolsFromRule(context.identifier());
 
 				foreach (var symbol in terminalSymbols)
