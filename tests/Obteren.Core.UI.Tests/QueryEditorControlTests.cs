@@ -109,6 +109,30 @@ namespace Obteren.Core.UI.Tests
         }
 
         [Fact]
+        public void StyleColoursTheBoxAndTypingIsColouredWhileValidationIsOff()
+        {
+            using ( var h = new Host() )
+            {
+                RichTextBox box = h.P.textEdit;
+                Assert.Equal( h.P.State.Style.DefaultBackgroundColor.ToArgb(), box.BackColor.ToArgb() );
+                h.Editor.EditDisabled = true;
+                Assert.Equal( ColorTranslator.FromHtml( "#E7E7E7" ).ToArgb(), box.BackColor.ToArgb() );
+                h.Editor.EditDisabled = false;
+                EditorSettings.Instance.QueryValidationOn = false;
+                try
+                {
+                    box.AppendText( "select a" );
+                    box.Select( 1, 1 );
+                    Assert.Equal( h.P.State.Style.GetStyleForCategory( WrTokenCategory.KEYWORD ).ForegroundColor.ToArgb(), box.SelectionColor.ToArgb() );
+                }
+                finally
+                {
+                    EditorSettings.Instance.QueryValidationOn = true;
+                }
+            }
+        }
+
+        [Fact]
         public void CtrlAltLFormatsTheSql()
         {
             using ( var h = new Host() )

@@ -126,9 +126,14 @@ namespace Obteren.Core.UI.queryeditor
             return ValidationError.Empty;
         }
 
+        /// <summary>
+        /// While validation is off no parse runs to restyle the text, so it is restyled here.
+        /// </summary>
         public void TextChanged()
         {
             ClearContext();
+            if ( !EditorSettings.Instance.QueryValidationOn )
+                ForceReStyle();
         }
 
         /// <summary>

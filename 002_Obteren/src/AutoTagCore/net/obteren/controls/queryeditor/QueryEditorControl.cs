@@ -190,11 +190,14 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
         }
 
         /// <summary>
-        /// Only word wrap is applied here; the style argument is not read.
+        /// Gives the text box the style's font and default colours, with word wrap on.
         /// </summary>
         public void ApplyStyles( QueryEditorStyle queryEditorStyle )
         {
             textEdit.WordWrap = true;
+            textEdit.Font = queryEditorStyle.DefaultFont;
+            textEdit.BackColor = queryEditorStyle.DefaultBackgroundColor;
+            textEdit.ForeColor = queryEditorStyle.DefaultForegroundColor;
         }
 
         public void ForceReStyle()
