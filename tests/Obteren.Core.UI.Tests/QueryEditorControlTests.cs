@@ -176,9 +176,13 @@ namespace Obteren.Core.UI.Tests
                 h.Editor.TextSelectionStart = found.Token.Offset;
                 h.Key( Keys.Alt | Keys.Enter );
                 Assert.Same( found, asked );
-                Assert.Same( h.P, item.presenter );
+                var menu = (ContextMenuStrip)Field( Field( h.P, "suggestionMenu" ), "contextMenu" );
+                Assert.False( menu.Visible );
+                typeof( Control ).GetMethod( "OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance )
+                    .Invoke( h.P.textEdit, new object[] { new KeyEventArgs( Keys.Menu ) } );
+                Assert.True( menu.Visible );
 
-                item.MenuClickRunCommand( null, EventArgs.Empty );
+                menu.Items[ 0 ].PerformClick();
                 Assert.Equal( Good, h.Editor.Text );
                 h.Key( Keys.Control | Keys.Z );
                 Assert.Equal( Bad, h.Editor.Text );
@@ -195,8 +199,14 @@ namespace Obteren.Core.UI.Tests
                 h.P.AutoCompleteHandler = ( word, line ) => word == "fr" && line == "select a fr"
                     ? new[] { new AutoCompleteWord( "from", null ) } : new AutoCompleteWord[ 0 ];
                 h.P.textEdit.AppendText( "select a fr" );
-                ( (ContextMenuStrip)Field( h.P, "autoCompleteMenu" ) ).Items[ 0 ].PerformClick();
+                var list = (ListBox)Field( h.P, "autoCompleteList" );
+                Assert.True( list.Visible );
+                Assert.Same( h.P.textEdit, list.Parent );
+                list.SelectedIndex = 0;
+                typeof( Control ).GetMethod( "OnClick", BindingFlags.NonPublic | BindingFlags.Instance )
+                    .Invoke( list, new object[] { EventArgs.Empty } );
                 Assert.Equal( "select a from", h.Editor.Text );
+                Assert.False( list.Visible );
             }
         }
 

@@ -22,7 +22,10 @@ namespace Obteren.Core.UI.queryeditor
         public BaseQuery Query = BaseQuery.Empty;
         protected Stack<AutoFixCommand> undoSuggestionStack;
         protected Stack<AutoFixCommand> redoSuggestionStack;
-        private ContextMenuStrip autoCompleteMenu;
+        private ListBox autoCompleteList;
+        private int autoCompleteCaret;
+        private string autoCompleteWord;
+        private AutoFixMenu suggestionMenu;
         private readonly ILog log = LogManager.GetLogger(typeof(QueryEditorPresenter));
 
         public QueryEditorPresenter( QueryEditorControl queryEditorControl )
@@ -39,6 +42,11 @@ namespace Obteren.Core.UI.queryeditor
             textEdit.ContextMenuStrip = new ContextMenuStrip();
             textEdit.ContextMenuStrip.Items.Add( "Toggle validation", null, toggleValidation_Click );
             textEdit.ContextMenuStrip.Items.Add( "Format query", null, FormatQuery_Clicked );
+
+            // A list inside the text box, not a menu, so typing stays in the text box.
+            autoCompleteList = new ListBox { TabStop = false, Visible = false };
+            autoCompleteList.Click += AutoCompleteList_Click;
+            textEdit.Controls.Add( autoCompleteList );
         }
 
         /// <summary>
@@ -150,11 +158,12 @@ namespace Obteren.Core.UI.queryeditor
         }
 
         /// <summary>
-        /// Offers the handler's words for the word left of the caret; choosing one replaces that
-        /// word.
+        /// Lists the handler's words for the word left of the caret, hidden when there are none;
+        /// choosing one replaces that word.
         /// </summary>
         private void DisplayAutoComplete()
         {
+            autoCompleteList.Visible = false;
             int caret = textEdit.SelectionStart;
             int line = textEdit.GetLineFromCharIndex( caret );
             if ( line >= textEdit.Lines.Length )
@@ -167,18 +176,23 @@ namespace Obteren.Core.UI.queryeditor
             if ( words.Length == 0 )
                 return;
 
-            autoCompleteMenu = new ContextMenuStrip();
-            foreach ( AutoCompleteWord autoCompleteWord in words )
-            {
-                string text = autoCompleteWord.Text;
-                autoCompleteMenu.Items.Add( text, autoCompleteWord.typeIcon, ( sender, e ) =>
-                {
-                    textEdit.Select( caret - word.Length, word.Length );
-                    textEdit.SelectedText = text;
-                } );
-            }
-            autoCompleteMenu.Show( textEdit, BelowChar( caret ) );
+            autoCompleteCaret = caret;
+            autoCompleteWord = word;
+            autoCompleteList.Items.Clear();
+            foreach ( AutoCompleteWord completion in words )
+                autoCompleteList.Items.Add( completion.Text );
+            autoCompleteList.Location = BelowChar( caret );
+            autoCompleteList.Visible = true;
 		}
+
+        private void AutoCompleteList_Click( object sender, EventArgs e )
+        {
+            if ( autoCompleteList.SelectedItem == null )
+                return;
+            textEdit.Select( autoCompleteCaret - autoCompleteWord.Length, autoCompleteWord.Length );
+            textEdit.SelectedText = (string)autoCompleteList.SelectedItem;
+            textEdit.Focus();
+        }
 
         private Point BelowChar( int position )
         {
@@ -279,7 +293,19 @@ namespace Obteren.Core.UI.queryeditor
                 return;
             SuggestionItem[] items = SuggestionsHandler( error );
             if ( items != null && items.Length > 0 )
-                new AutoFixMenu( items, this ).Show( textEdit, BelowChar( textEdit.SelectionStart ) );
+                suggestionMenu = new AutoFixMenu( items, this );
+        }
+
+        /// <summary>
+        /// The suggestion menu opens once Alt is released: under Mono a menu shown while Alt is
+        /// held crashes on the next Alt key message.
+        /// </summary>
+        public void KeyReleased()
+        {
+            if ( suggestionMenu == null || ( Control.ModifierKeys & Keys.Alt ) != 0 )
+                return;
+            suggestionMenu.Show( textEdit, BelowChar( textEdit.SelectionStart ) );
+            suggestionMenu = null;
         }
 
         /// <summary>

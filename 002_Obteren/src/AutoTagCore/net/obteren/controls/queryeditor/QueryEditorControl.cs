@@ -38,6 +38,7 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
             
             textEdit.TextChanged += textChanged;
             textEdit.KeyDown += textKeyDown;
+            textEdit.KeyUp += textKeyUp;
             textEdit.MouseMove += textMouseMove;
             LostFocus += new EventHandler( ControlLostFocus );
             textEdit.LostFocus += new EventHandler( ControlLostFocus );
@@ -217,6 +218,11 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
         {
             if ( !EditDisabled )
                 presenter.KeyPressed( e.KeyData );
+        }
+
+        private void textKeyUp( object sender, KeyEventArgs e )
+        {
+            presenter.KeyReleased();
         }
 
         /// <summary>
