@@ -56,10 +56,12 @@ namespace Obteren.Core.UI.Tests
             /// <summary>
             /// The text box raises KeyDown through OnKeyDown for every key it gets.
             /// </summary>
-            public void Key( Keys keys )
+            public KeyEventArgs Key( Keys keys )
             {
+                var args = new KeyEventArgs( keys );
                 typeof( Control ).GetMethod( "OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance )
-                    .Invoke( P.textEdit, new object[] { new KeyEventArgs( keys ) } );
+                    .Invoke( P.textEdit, new object[] { args } );
+                return args;
             }
 
             public ValidationError ParseBad()
@@ -184,7 +186,7 @@ namespace Obteren.Core.UI.Tests
 
                 menu.Items[ 0 ].PerformClick();
                 Assert.Equal( Good, h.Editor.Text );
-                h.Key( Keys.Control | Keys.Z );
+                Assert.True( h.Key( Keys.Control | Keys.Z ).Handled );
                 Assert.Equal( Bad, h.Editor.Text );
                 h.P.RedoSuggestionCommand();
                 Assert.Equal( Good, h.Editor.Text );

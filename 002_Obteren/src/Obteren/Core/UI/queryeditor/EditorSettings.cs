@@ -200,12 +200,13 @@ namespace Obteren.Core.UI.queryeditor
 
         }
 
-        public void RunCommandForKeys( Keys pressedKeys, QueryEditorPresenter presenter )
+        public bool RunCommandForKeys( Keys pressedKeys, QueryEditorPresenter presenter )
         {
             if ( !EditorCommandDictionary.ContainsKey( pressedKeys ) )
-                return;
+                return false;
 
             EditorCommandDictionary[ pressedKeys ].Invoke( presenter );
+            return true;
         }
 
         /// <summary>

@@ -281,9 +281,9 @@ namespace Obteren.Core.UI.queryeditor
             EditorControl.ApplyStyles( State.Style );
         }
 
-        public void KeyPressed( Keys keysPressed )
+        public bool KeyPressed( Keys keysPressed )
         {
-            EditorSettings.Instance.KeyBindings.RunCommandForKeys( keysPressed, this );
+            return EditorSettings.Instance.KeyBindings.RunCommandForKeys( keysPressed, this );
         }
 
         public void ShowSuggestionMenu()

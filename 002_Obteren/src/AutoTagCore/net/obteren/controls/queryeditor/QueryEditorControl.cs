@@ -212,12 +212,13 @@ namespace AutoTagCore.net.obteren.controls.queryeditor
         }
 
         /// <summary>
-        /// A disabled editor runs no key bindings, since they edit the text.
+        /// A disabled editor runs no key bindings, since they edit the text. A bound key is handled,
+        /// so the text box's own Ctrl+Z undo does not run after the suggestion undo.
         /// </summary>
         private void textKeyDown( object sender, KeyEventArgs e )
         {
             if ( !EditDisabled )
-                presenter.KeyPressed( e.KeyData );
+                e.Handled = presenter.KeyPressed( e.KeyData );
         }
 
         private void textKeyUp( object sender, KeyEventArgs e )
