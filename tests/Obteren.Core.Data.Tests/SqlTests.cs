@@ -7,6 +7,7 @@ using Obteren.Core.Data.parser.formatter;
 using Obteren.Core.Data.parser.languages.sql;
 using Obteren.Core.Data.parser.validator;
 using Obteren.Core.Data.src.parser.languages.sql;
+using Obteren.Core.Data.src.parser.querybuilder;
 using Obteren.Core.Data.src.parser.validator;
 using Xunit;
 using static Obteren.Core.Data.parser.WrTokenCategory;
@@ -137,6 +138,15 @@ namespace Obteren.Core.Data.Tests
             tokens.InsertToken(T(WHITE_SPACE, "x", 9)); // no token at 9: nothing inserted
             Assert.Equal(new[] { "ab:0", "\n:2", "c:3" }, tokens.Select(t => t.Text + ":" + t.Offset));
             Assert.Equal(1, tokens[2].LineOn);
+        }
+
+        [Fact]
+        public void ExpressionAtOffsetSearchesEveryChildExpression()
+        {
+            var second = new BaseExpression(T(IDENTIFIER, "b", 4));
+            var parent = new BaseExpression(T(KEYWORD, "f", 0)) { Expressions = { new BaseExpression(T(IDENTIFIER, "a", 2)), second } };
+            var query = new BaseQuery { Expressions = { parent } };
+            Assert.Same(second, query.ExpressionAtOffset(5));
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Obteren.Core.Data.parser
 
         public  string PrettyCategoryName()
         {
-            return CultureInfo.CurrentCulture.TextInfo.ToTitleCase(category.ToString().Replace("_", " "));
+            return CultureInfo.CurrentCulture.TextInfo.ToTitleCase(category.ToString().Replace("_", " ").ToLower());
         }
 
         public int Offset
@@ -101,8 +101,8 @@ namespace Obteren.Core.Data.parser
         }
 
         /// <summary>
-        /// Keeps this token's offset and column and the end token's line; the caller must pass a
-        /// token that directly follows this one for the text to match the offsets.
+        /// Keeps this token's offset, line and column; the caller must pass a token that directly
+        /// follows this one for the text to match the offsets.
         /// </summary>
         public WrToken CombineWithToken(WrToken endToken, WrTokenCategory useCategory)
         {
@@ -111,7 +111,7 @@ namespace Obteren.Core.Data.parser
             combined.Text = this.Text + endToken.Text;
             combined.Offset = this.Offset;
             combined.ColumnPosition = this.ColumnPosition;
-            combined.LineOn = endToken.LineOn;
+            combined.LineOn = this.LineOn;
             
             return combined;
         }

@@ -48,13 +48,14 @@ namespace Obteren.Core.Data.parser.formatter
                 wrToken.Offset += insertToken.Length;
                 if (insertToken.Text == "\n" || insertToken.Text == Environment.NewLine)
                 {
-                    // A newline insert moves later tokens down one line.
+                    // A newline insert moves later tokens down one line; those on its own line
+                    // move left by its column.
+                    if (wrToken.LineOn == insertToken.LineOn) wrToken.ColumnPosition -= insertToken.ColumnPosition;
                     wrToken.LineOn++;
-                    wrToken.ColumnPosition -= insertToken.ColumnPosition;
                 }
                 else if (wrToken.LineOn == insertToken.LineOn)
                 {
-                    wrToken.ColumnPosition += insertToken.ColumnPosition;
+                    wrToken.ColumnPosition += insertToken.Length;
                 }
             }
             

@@ -22,9 +22,8 @@ namespace Obteren.Core.Data.src.parser.languages
 
 		internal void VisitWrVariable(ParserRuleContext context)
 		{
-			// A rule with no children adds nothing. A null children list, meaning a leaf rule,
-			// throws inside FirstOrDefault.
-			if (context.children.FirstOrDefault() != null)
+			// A rule with no children, or a null children list, adds nothing.
+			if (context.children?.FirstOrDefault() != null)
 			{
 				WrVariable wrVariable = new WrVariable(context.Start.Text);
 				wrVariable.SetAntlrToken(context.Start);

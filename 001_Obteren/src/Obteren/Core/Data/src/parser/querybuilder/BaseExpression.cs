@@ -51,9 +51,9 @@ namespace Obteren.Core.Data.src.parser.querybuilder
 				BaseExpression baseExpression = queryElement as BaseExpression;
 				if (baseExpression != null)
 				{
-					// Only the first child expression is searched, and its result is returned even
-					// when it is null. Later children are never checked.
-					return baseExpression.ExpressionAtOffset(offset);
+					// The first child expression whose own lookup finds the offset gives the result.
+					BaseExpression exp = baseExpression.ExpressionAtOffset(offset);
+					if (exp != null) return exp;
 				}
 			}
 
