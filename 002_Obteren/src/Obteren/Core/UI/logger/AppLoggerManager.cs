@@ -75,12 +75,13 @@ namespace Obteren.Core.UI.logger
 		}
 
 		/// <summary>
-		/// Not locked, so adding while DoAppend iterates can throw inside the append; that
-		/// exception is swallowed there.
+		/// Takes the same lock as DoAppend, so a listener added while another thread logs does not
+		/// disturb that event.
 		/// </summary>
 		public static void AddLogListener(ILogListener listener)
 		{
-			Instance.listeners.Add(listener);
+			lock (Instance._lockObj)
+				Instance.listeners.Add(listener);
 		}
 
 		private static object instanceLock = new object();

@@ -71,6 +71,7 @@ namespace Obteren.Core.UI.src.queryeditor
 				e.Bounds ,
 				style.AlternateForegroundColor ,
 				TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+			font.Dispose();
 		}
 
 	}
