@@ -88,8 +88,7 @@ namespace Obteren.Core.Data.parser.antlr
 			List<WrToken> rtList = new List<WrToken>();
 			foreach (var token in tokens)
 			{
-				WrToken wrToken = ConvertAntlrToken(token);
-				rtList.Add(wrToken);
+				rtList.Add(ConvertAntlrToken(token));
 			}
 
 			return rtList;

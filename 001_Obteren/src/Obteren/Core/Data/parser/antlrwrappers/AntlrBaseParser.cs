@@ -132,15 +132,14 @@ namespace Obteren.Core.Data.parser.antlrwrappers
 		}
 
 		/// <summary>
-		/// Removes the end of file token and the tokens of channels 13 and 10 so they don't mess up the parse tree
+		/// Removes the end of file token and the white space and comment tokens so they don't mess up the parse tree
 		/// Moves the remaining tokens to the channel the parser's token stream reads
 		/// </summary>
 		/// <param name="rawTokens"></param>
 		/// <returns></returns>
 		private List<IToken> FixTokenChannels(IList<IToken> rawTokens)
 		{
-			// Channels 13 and 10 are dropped here. Their meaning comes from the lexer grammars.
-			List<IToken> tokensWithoutEOF = rawTokens.Where((token) => token.Type != TokenConstants.Eof && token.Channel != 13 && !(token.Channel == 10)).ToList();
+			List<IToken> tokensWithoutEOF = rawTokens.Where((token) => token.Type != TokenConstants.Eof && token.Channel != (int)WrTokenCategory.WHITE_SPACE && token.Channel != (int)WrTokenCategory.COMMENT).ToList();
 			foreach (IToken token in tokensWithoutEOF)
 			{
 				((CommonToken)token).Channel = Lexer.Hidden;

@@ -13,6 +13,6 @@ namespace Obteren.Core.Data.parser.formatter
              *
              * @param ctx the ParserRules context
              */
-        List<WrToken> VisitFormatting(ParserRuleContext cotnext);
+        List<WrToken> VisitFormatting(ParserRuleContext context);
     }
 }

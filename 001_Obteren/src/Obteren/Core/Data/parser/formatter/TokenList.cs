@@ -39,7 +39,7 @@ namespace Obteren.Core.Data.parser.formatter
 
         private void _updateOffsets(int startingIndex, WrToken insertToken)
         {
-            ///This will update all the offsets of the original tokens after the mirror tokens are inserted
+            // This will update all the offsets of the original tokens after the mirror tokens are inserted
             for (int i = startingIndex + 1; i < this.Count; i++)
             {
                 var wrToken = this[i];

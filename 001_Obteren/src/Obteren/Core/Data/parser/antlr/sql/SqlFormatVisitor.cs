@@ -18,7 +18,7 @@ namespace Obteren.Core.Data.parser.antlr.sql
 			* Changes made to the original token text are stored in this list, which are
 			* then sent to the front end to be applied.
 			*/
-			public List<WrToken> FormatTokenMakers = new List<WrToken>();
+			public List<WrToken> FormatTokenMarkers = new List<WrToken>();
 			private BaseQuery result;
 
 		/// <summary>
@@ -125,8 +125,8 @@ namespace Obteren.Core.Data.parser.antlr.sql
 			// insertion pushes later text one character right. For example, a token at 10 with 3
 			// earlier markers gets offset 13. This assumes each marker is one character long and
 			// that markers are added in order of position.
-			WrToken formattedToken = new WrToken(WrTokenCategory.WHITE_SPACE, formatting, token.StartIndex + (FormatTokenMakers).Count, token.Line, token.Column);
-			FormatTokenMakers.Add(formattedToken);
+			WrToken formattedToken = new WrToken(WrTokenCategory.WHITE_SPACE, formatting, token.StartIndex + FormatTokenMarkers.Count, token.Line, token.Column);
+			FormatTokenMarkers.Add(formattedToken);
 		}
 
 		/// <summary>
@@ -136,10 +136,10 @@ namespace Obteren.Core.Data.parser.antlr.sql
 		/// <returns></returns>
 		public List<WrToken> VisitFormatting(ParserRuleContext context)
 		{
-			// FormatTokenMakers grows over repeated calls on the same instance. The returned list
+			// FormatTokenMarkers grows over repeated calls on the same instance. The returned list
 			// is the live field, not a copy.
 			Visit(context);
-			return FormatTokenMakers;
+			return FormatTokenMarkers;
 		}
 		#endregion
 

@@ -139,8 +139,7 @@ namespace Obteren.Core.Data.parser.antlr.sql
 			}
 			else
 			{
-				// Reached only if expressionOn has been set to null. The shown code never does
-				// that.
+				// Reached only if expressionOn has been set to null.
 				log.Warn("Active expression not in scope for " + element.Name);
 			}
 		}

@@ -65,9 +65,7 @@ namespace Obteren.Core.Data.parser.languages.obterenmacro
         /// </summary>
         public override List<WrToken> Tokenize(string queryText)
         {
-            List<WrToken> ret = base.Tokenize(queryText);
-            ret = TokenizeInnerSelects(ret, queryText).ToList();
-            return ret;
+            return TokenizeInnerSelects(base.Tokenize(queryText), queryText).ToList();
         }
 
         /// <summary>
@@ -79,10 +77,8 @@ namespace Obteren.Core.Data.parser.languages.obterenmacro
             if (InnerQueryLanguage == null) return tokens;
             List<WrToken> ret = new List<WrToken>();
 
-            BaseQuery query = GetParser().Parse(queryText);
             // The cast relies on the macro builder producing a MacroQuery.
-            var macroQuery = (MacroQuery)query;
-            var innerSelectTokens = macroQuery.InnerSelectTokens;
+            var innerSelectTokens = ((MacroQuery)GetParser().Parse(queryText)).InnerSelectTokens;
 
             foreach (var tokenOn in tokens)
             {
@@ -91,8 +87,7 @@ namespace Obteren.Core.Data.parser.languages.obterenmacro
                 if (innerSelectTokens.Any(
                     tok => tok.Offset == tokenOn.Offset && tok.Length == tokenOn.Length))
                 {
-                    List<WrToken> innerSelectTokenList = ExpandSelectToken(tokenOn);
-                    ret.AddRange(innerSelectTokenList);
+                    ret.AddRange(ExpandSelectToken(tokenOn));
                     continue;
                 }
                 ret.Add(tokenOn);
