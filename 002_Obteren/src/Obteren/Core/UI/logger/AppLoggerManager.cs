@@ -111,10 +111,6 @@ namespace Obteren.Core.UI.logger
 					listeners.Clear();
 					listeners = null;
 				}
-
-				Hierarchy hierarchy = (Hierarchy) LogManager.GetRepository();
-				hierarchy = null;
-
 			}
 			catch (Exception)
 			{
@@ -135,8 +131,8 @@ namespace Obteren.Core.UI.logger
 					{
 						// Example: "INFO - Obteren.Report - Loaded\r\n"; the message already ends
 						// with a newline.
-						string formated_message = string.Format("{0} - {1} - {2}", loggingEvent.Level, loggingEvent.LoggerName, message);
-						listener.LogMessage(formated_message, loggingEvent);
+						string formattedMessage = string.Format("{0} - {1} - {2}", loggingEvent.Level, loggingEvent.LoggerName, message);
+						listener.LogMessage(formattedMessage, loggingEvent);
 					}
 				}
 			}

@@ -41,10 +41,10 @@ namespace Obteren.Core.UI.queryeditor
 		/// </summary>
 		public List<WrToken> GetTokens(string text)
 		{
-			var field = QueryLanguage.GetType().GetProperty("InnerQueryLanguage");
-			if (field != null)
+			var property = QueryLanguage.GetType().GetProperty("InnerQueryLanguage");
+			if (property != null)
 			{
-				var lang = (IQueryLanguage) field.GetValue(QueryLanguage);
+				var lang = (IQueryLanguage) property.GetValue(QueryLanguage);
 				if (lang != null)
 					return lang.Tokenize(text);
 			}

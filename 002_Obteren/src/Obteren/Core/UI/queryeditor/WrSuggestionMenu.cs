@@ -38,8 +38,7 @@ namespace Obteren.Core.UI.queryeditor
 				suggestedItem.presenter = presenter;
 				ToolStripMenuItem item = new ToolStripMenuItem(suggestedItem.Title);
 				item.Click += suggestedItem.MenuClickRunCommand;
-				Bitmap bitmap = suggestedItem.Image;
-				item.Image = bitmap;
+				item.Image = suggestedItem.Image;
 				contextMenu.Items.Add(item);
 			}
 

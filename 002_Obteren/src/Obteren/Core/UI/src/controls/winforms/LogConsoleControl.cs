@@ -16,8 +16,8 @@ namespace Obteren.Core.UI.src.controls.winforms
 		private Button copyButton;
 		private System.Windows.Forms.TextBox maxLinesTextBox;
 		private System.Windows.Forms.Label bufferLabel;
-		private System.Windows.Forms.Panel panel1;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Panel bottomPanel;
+		private System.Windows.Forms.Label levelLabel;
 		private System.Windows.Forms.ComboBox levelComboBox;
 		private int maxConsoleLines = 1000;
 
@@ -124,10 +124,10 @@ namespace Obteren.Core.UI.src.controls.winforms
 			this.copyButton = new System.Windows.Forms.Button();
 			this.maxLinesTextBox = new System.Windows.Forms.TextBox();
 			this.bufferLabel = new System.Windows.Forms.Label();
-			this.panel1 = new System.Windows.Forms.Panel();
-			this.label1 = new System.Windows.Forms.Label();
+			this.bottomPanel = new System.Windows.Forms.Panel();
+			this.levelLabel = new System.Windows.Forms.Label();
 			this.levelComboBox = new System.Windows.Forms.ComboBox();
-			this.panel1.SuspendLayout();
+			this.bottomPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// listBoxControl
@@ -172,30 +172,30 @@ namespace Obteren.Core.UI.src.controls.winforms
 			this.bufferLabel.Text = "Max Lines:";
 			this.bufferLabel.TextAlign = System.Drawing.ContentAlignment.BottomRight;
 			// 
-			// panel1
+			// bottomPanel
 			// 
-			this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+			this.bottomPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.panel1.Controls.Add(this.label1);
-			this.panel1.Controls.Add(this.levelComboBox);
-			this.panel1.Controls.Add(this.copyButton);
-			this.panel1.Controls.Add(this.bufferLabel);
-			this.panel1.Controls.Add(this.maxLinesTextBox);
-			this.panel1.Location = new System.Drawing.Point(0, 241);
-			this.panel1.Name = "panel1";
-			this.panel1.Size = new System.Drawing.Size(568, 33);
-			this.panel1.TabIndex = 3;
+			this.bottomPanel.Controls.Add(this.levelLabel);
+			this.bottomPanel.Controls.Add(this.levelComboBox);
+			this.bottomPanel.Controls.Add(this.copyButton);
+			this.bottomPanel.Controls.Add(this.bufferLabel);
+			this.bottomPanel.Controls.Add(this.maxLinesTextBox);
+			this.bottomPanel.Location = new System.Drawing.Point(0, 241);
+			this.bottomPanel.Name = "bottomPanel";
+			this.bottomPanel.Size = new System.Drawing.Size(568, 33);
+			this.bottomPanel.TabIndex = 3;
 			// 
-			// label1
+			// levelLabel
 			// 
-			this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(166, 8);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(81, 17);
-			this.label1.TabIndex = 5;
-			this.label1.Text = "Level Filter:";
-			this.label1.TextAlign = System.Drawing.ContentAlignment.BottomRight;
+			this.levelLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.levelLabel.AutoSize = true;
+			this.levelLabel.Location = new System.Drawing.Point(166, 8);
+			this.levelLabel.Name = "levelLabel";
+			this.levelLabel.Size = new System.Drawing.Size(81, 17);
+			this.levelLabel.TabIndex = 5;
+			this.levelLabel.Text = "Level Filter:";
+			this.levelLabel.TextAlign = System.Drawing.ContentAlignment.BottomRight;
 			// 
 			// levelComboBox
 			// 
@@ -211,12 +211,12 @@ namespace Obteren.Core.UI.src.controls.winforms
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.bottomPanel);
 			this.Controls.Add(this.listBoxControl);
 			this.Name = "LogConsoleControl";
 			this.Size = new System.Drawing.Size(568, 274);
-			this.panel1.ResumeLayout(false);
-			this.panel1.PerformLayout();
+			this.bottomPanel.ResumeLayout(false);
+			this.bottomPanel.PerformLayout();
 			this.ResumeLayout(false);
 		}
 	}
